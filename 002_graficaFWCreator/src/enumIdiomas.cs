@@ -4,9 +4,9 @@ namespace graficaFWCreator
 {
   public enum EnumIdiomas
   {
-    DE = 1031,
-    ES = 1034,
-    EN = 2057,
+    De = 0,
+    Es = 1,
+    En = 2,
   }
 
   /// <summary>
@@ -14,16 +14,16 @@ namespace graficaFWCreator
   /// </summary>
   public enum EnumIdiomasDE
   {
-    Deutsch = 1031,
-    Spanisch = 1034,
-    English = 2057,
+    Deutsch = 0,
+    Spanisch = 1,
+    English = 2,
   }
 
   public enum EnumIdiomasES
   {
-    Alemán=1031,
-    Español=1034,
-    Inglés = 2057,
+    Alemán=0,
+    Español=1,
+    Inglés = 2,
   }
 
   /// <summary>
