@@ -353,7 +353,7 @@ namespace graficaFWCreator
                     System.Windows.Forms.MessageBox.Show("Only ten meters per NK-FW-Graphic.","Error.");
                 }
 		    }else{
-                if (ValidaIP(txtIP.Text) || !ValidaIP(txtIP.Text))
+                if (ValidaIP(txtIP.Text))
                 {
                     IP = txtIP.Text;
                     string titulo_msg = "Upload configuration in the NKFW?";
