@@ -66,21 +66,18 @@ namespace iAnywhere.Data.AsaClient
 		}
 	}
 
+	/// <summary>
+	/// The name only documents the call: parameters bind by position.
+	/// </summary>
 	public class AsaParameter
 	{
-		private string nombre;
 		private object valor;
 
 		public AsaParameter(string parameterName, object value)
 		{
-			nombre = parameterName;
 			valor = value;
 		}
 
-		public string ParameterName
-		{
-			get { return nombre; }
-		}
 		public object Value
 		{
 			get { return valor; }
