@@ -30,8 +30,7 @@ namespace tests
 			((ComboBox[])Programa.Campo(conf, "cmbUnitLabel"))[2].SelectedIndex = 2;
 			Programa.Llamar(conf, "btoOK_Click", conf, EventArgs.Empty);
 
-			XmlDocument xml = new XmlDocument();
-			xml.Load((string)Programa.Llamar(form, "crearXML"));
+			XmlDocument xml = Programa.CrearXML(form);
 			form.Dispose();
 			XmlElement vista = (XmlElement)xml.SelectSingleNode("/views/view");
 			Assert.Equal("Ground floor", vista.GetAttribute("label"));

@@ -52,8 +52,7 @@ namespace tests
 		{
 			Form1 form = Programa.ConProyecto("Office building");
 			((ComboBox)Programa.Campo(form, "comboIdiomas")).SelectedIndex = indice;
-			XmlDocument xml = new XmlDocument();
-			xml.Load((string)Programa.Llamar(form, "crearXML"));
+			XmlDocument xml = Programa.CrearXML(form);
 			form.Dispose();
 			Assert.Equal(lenguaje, ((XmlElement)xml.SelectSingleNode("/views/view")).GetAttribute("lenguaje"));
 		}

@@ -58,6 +58,16 @@ namespace tests
 		}
 
 		/// <summary>
+		/// The document Form1.crearXML writes.
+		/// </summary>
+		public static System.Xml.XmlDocument CrearXML(Form1 form)
+		{
+			System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+			xml.Load((string)Llamar(form, "crearXML"));
+			return xml;
+		}
+
+		/// <summary>
 		/// Chooses the language in the language dialog, which writes config.xml, then starts Form1.
 		/// </summary>
 		public static Form1 NuevoForm1(int idioma)

@@ -10,13 +10,6 @@ namespace tests
 {
 	public class SubidaTests
 	{
-		static XmlDocument CrearXML(Form1 form)
-		{
-			XmlDocument xml = new XmlDocument();
-			xml.Load((string)Programa.Llamar(form, "crearXML"));
-			return xml;
-		}
-
 		static void Subir(Form1 form)
 		{
 			Programa.Llamar(form, "subirGrafica", new BackgroundWorker { WorkerReportsProgress = true }, null);
@@ -27,7 +20,7 @@ namespace tests
 		{
 			Form1 form = Programa.ConProyecto("Office building");
 			((CheckedListBox)Programa.Campo(form, "chkListContadores")).SetItemChecked(1, false);
-			XmlNodeList vistas = CrearXML(form).SelectNodes("/views/view");
+			XmlNodeList vistas = Programa.CrearXML(form).SelectNodes("/views/view");
 			form.Dispose();
 
 			Assert.Equal(2, vistas.Count);
