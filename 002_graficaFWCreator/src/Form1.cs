@@ -66,8 +66,8 @@ namespace graficaFWCreator
 		private System.Collections.ArrayList confContadores;
 		private eibdbConnection.eibdbConnection conn;
 		/// <summary>
-		/// Set by subirGrafica or by the completion handler when an upload fails. It is read and
-		/// cleared in backgroundWorker1_RunWorkerCompleted.
+		/// Set by subirGrafica when an upload fails. It is read and cleared in
+		/// backgroundWorker1_RunWorkerCompleted.
 		/// </summary>
 		private bool error;
 		
@@ -605,7 +605,7 @@ namespace graficaFWCreator
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
-                error = true;
+                error = false;
             }
             else if (e.Cancelled)
             {
@@ -652,8 +652,8 @@ namespace graficaFWCreator
             worker.ReportProgress(10);
             try
             {
-                // The socket is opened before the FTP session and closed only after the last
-                // upload.
+                // The socket is opened before the FTP session and closed after the last upload, or
+                // in the catch below when a step fails.
                 openSocket();
                 conectar();
 
@@ -736,6 +736,8 @@ namespace graficaFWCreator
             {
                 Console.WriteLine(ex.Message);
                 error = true;
+                desconectar();
+                closeSocket();
                 MessageBox.Show(ex.Message);
             }
         }
