@@ -548,9 +548,7 @@ namespace graficaFWCreator
             FileOp.Operation = ShellFileOperation.FileOperations.FO_DELETE;
             FileOp.SourceFiles = SourceFiles;
             //perform the operation
-            bool bResult;
-            bResult = FileOp.DoOperation();
-            if (bResult == true)
+            if (FileOp.DoOperation())
             {
                 Console.WriteLine("Delete Complete without errors!");
             }
@@ -683,11 +681,10 @@ namespace graficaFWCreator
                 }
 
                 worker.ReportProgress(20);
-                // Integer division fixes the step before rounding, so Math.Round has nothing to
-                // round. With five files, 80 / 5 = 16 and progress runs 36, 52, 68, 84, 100. With
-                // three files the step is 26 and the bar stops at 98 until the final
-                // ReportProgress(100).
-                int prog = (int)Math.Round((decimal)(80 / urlFileFlash.Length));
+                // The step is an integer division. With five files, 80 / 5 = 16 and progress runs
+                // 36, 52, 68, 84, 100. With three files the step is 26 and the bar stops at 98
+                // until the final ReportProgress(100).
+                int prog = 80 / urlFileFlash.Length;
                 int progreso = 20;
                 for (int i = 0; i < urlFileFlash.Length; i++)
                 {
@@ -892,7 +889,7 @@ namespace graficaFWCreator
         {
             try
             {
-                IPAddress validador = IPAddress.Parse(sIP);
+                IPAddress.Parse(sIP);
             }
             catch
             {
