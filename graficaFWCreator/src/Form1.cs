@@ -129,14 +129,14 @@ namespace graficaFWCreator
             // matches the upper-case region part, and anything else falls back to English.
             if(System.Windows.Forms.Application.CurrentCulture.IetfLanguageTag.IndexOf("DE")!=-1){
                 comboIdiomas.DataSource = System.Enum.GetValues(typeof(EnumIdiomasDE));
-                comboIdiomas.SelectedIndex = 0;
+                comboIdiomas.SelectedIndex = (int)EnumIdiomas.De;
             } else if(System.Windows.Forms.Application.CurrentCulture.IetfLanguageTag.IndexOf("ES")!=-1){
                 comboIdiomas.DataSource = System.Enum.GetValues(typeof(EnumIdiomasES));
-                // Indices 0, 1 and 2 must match the EnumIdiomas values tested in crearXML.
-                comboIdiomas.SelectedIndex = 1;
+                // The indices must match the EnumIdiomas values tested in crearXML.
+                comboIdiomas.SelectedIndex = (int)EnumIdiomas.Es;
             } else{
                 comboIdiomas.DataSource = System.Enum.GetValues(typeof(EnumIdiomas));
-                comboIdiomas.SelectedIndex = 2;
+                comboIdiomas.SelectedIndex = (int)EnumIdiomas.En;
             }
 		}
 		
@@ -791,21 +791,20 @@ namespace graficaFWCreator
 		
 		/// <summary>
 		/// Culture is applied only at start-up, before InitializeComponent, so a new choice shows
-		/// only after a restart. Cases 0, 1 and 2 follow the De, Es and En order used by the
-		/// constructor.
+		/// only after a restart. The cases follow the EnumIdiomas order used by the constructor.
 		/// </summary>
 		void label6_Click(object sender, EventArgs e)
 		{
 		    seleccionarIdioma form = new seleccionarIdioma();
 			form.ShowDialog();
 			switch(form.Idioma){
-			    case 0:
+			    case (int)EnumIdiomas.De:
 			        MessageBox.Show("Das Program musst neu gestartet werden, damit die Änderung übernommen werden.");
                     break;
-			    case 1:
+			    case (int)EnumIdiomas.Es:
 			        MessageBox.Show("Para que el cambio surta efecto debe reiniciar la aplicación.");
                     break;
-			    case 2:
+			    case (int)EnumIdiomas.En:
 			        MessageBox.Show("You must initialize the application for the changes to apply.");
 			        break;
 			}
