@@ -82,7 +82,7 @@ namespace graficaFWCreator
 		/// Directories are relative to the executable folder and are recreated on the gateway under
 		/// the same name.
 		/// </summary>
-		private string[] urlDirFlas = {"history"};
+		private string[] urlDirFlash = {"history"};
 		/// <summary>
 		/// Paths are relative to the executable folder and are uploaded under the same relative
 		/// name. The number of entries sets the progress step in subirGrafica.
@@ -663,13 +663,13 @@ namespace graficaFWCreator
                 // go inside them, for example history\history.css. A directory is created only if
                 // it exists next to the executable. A failure, such as the directory already
                 // existing on the gateway, is logged and skipped.
-                for (int i = 0; i < urlDirFlas.Length; i++)
+                for (int i = 0; i < urlDirFlash.Length; i++)
                 {
-                    if (System.IO.Directory.Exists(System.Windows.Forms.Application.StartupPath + "\\" + urlDirFlas[i]))
+                    if (System.IO.Directory.Exists(System.Windows.Forms.Application.StartupPath + "\\" + urlDirFlash[i]))
                     {
                         try
                         {
-                            ftpConn.CreateDirectory(urlDirFlas[i]);
+                            ftpConn.CreateDirectory(urlDirFlash[i]);
                         }
                         catch (FtpException ef)
                         {
